@@ -20,26 +20,26 @@ namespace OptionsBuilderService
         [System.ServiceModel.Web.WebGet(ResponseFormat = System.ServiceModel.Web.WebMessageFormat.Json)]
          public ResponseOption GetOptions(int typeId)
         {
-            List<string> str = new List<string>();
+            List<string> options = new List<string>();
             ResponseOption obj_ResponseOption = new ResponseOption();
             switch (typeId)
             {
                 case 1:
-                    str.Add("Hero Honda");
-                    str.Add("Bajaj");
-                    str.Add("Harley Dvson");
-                    str.Add("TVS");
+                    options.Add("Hero Honda");
+                    options.Add("Bajaj");
+                    options.Add("Harley Dvson");
+                    options.Add("TVS");
                      break;
                 case 2:
-                   str.Add("Toyota");
-                   str.Add("TATA");
-                   str.Add("General Motors");
-                   str.Add("Audi");
-                   str.Add("BMW");
+                   options.Add("Toyota");
+                   options.Add("TATA");
+                   options.Add("General Motors");
+                   options.Add("Audi");
+                   options.Add("BMW");
                     break;
 
             }
-            obj_ResponseOption.Options = str.ToArray();
+            obj_ResponseOption.Options = options.ToArray();
             return obj_ResponseOption;
         }
     }
